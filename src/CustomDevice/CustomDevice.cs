@@ -80,10 +80,10 @@ namespace NationalInstruments.VeriStand.CustomDevice {
         /// </summary>
         /// <returns>If deserialization was successful</returns>
         private bool DeserializeFromInternal(string filepath, string schemapath, out CustomDevice result, out string error) {
-            string defaultMutationPath = DirectoryUtilities.CommonApplicationData + "\\Custom Devices Mutation\\XSL";
+            string defaultMutationPath = PathUtilities.Combine(DirectoryUtilities.CommonApplicationData, "Custom Devices Mutation\\XSL");
             //Run our Mutation
             XMLVersionInfo version2010 = new XMLVersionInfo(2010, 0, 0, 0);
-            string transformationPath = defaultMutationPath + "\\MutateCDTo2010.xsl";
+            string transformationPath = PathUtilities.Combine(defaultMutationPath, "MutateCDTo2010.xsl");
             bool alteredDueToMutation = false;
             bool retVal = _xmlSerializer.DeserializeFrom(filepath, schemapath, "XSDVersion", new XMLVersionInfo[] {version2010}, new string[] { transformationPath }, out alteredDueToMutation, out result, out error);
             if (retVal) {
@@ -168,5 +168,76 @@ namespace NationalInstruments.VeriStand.CustomDevice {
         public Dependency() {
             this.Behavior = NationalInstruments.VeriStand.CustomDevice.DependencyBehavior.Static;
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class LocString : OpenContentElement {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DependencyType : OpenContentElement {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    public enum DependencyBehavior {
+        
+        Static,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class CustomDeviceType : OpenContentElement {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class CustomDeviceTimingSource : OpenContentElement {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class CustomDeviceInitializationVI : OpenContentElement {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class CustomDeviceCustomDeviceVI : OpenContentElement {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class CustomDeviceDependency : OpenContentElement {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class CustomDevicePage : OpenContentElement {
+        
+        public string GUID;
     }
 }

@@ -136,7 +136,7 @@ namespace NationalInstruments.VeriStand.DAQPlugin {
                 daqPluginCopy = (DAQPlugin)formatter.Deserialize(stream);
             }
 
-            string filePath = Path.Combine(DirectoryUtilities.DAQDeviceDescriptions,
+            string filePath = PathUtilities.Combine(DirectoryUtilities.DAQDeviceDescriptions,
                 "supportedDevices\\"+deviceCode.ToString(CultureInfo.InvariantCulture)+".xml");
 
             var settingsList = new List<Setting>(daqPluginCopy.Plugin.Node.Properties.Setting);
@@ -264,7 +264,7 @@ namespace NationalInstruments.VeriStand.DAQPlugin {
         /// </summary>
         internal static void LoadPlugins(out Dictionary<string, DAQPlugin> pluginTable) {
             pluginTable = new Dictionary<string, DAQPlugin>();
-            string defaultPluginLocation = DirectoryUtilities.CommonApplicationData + "\\System Explorer\\DAQ Plugins\\";
+            string defaultPluginLocation = PathUtilities.Combine(DirectoryUtilities.CommonApplicationData, "System Explorer\\DAQ Plugins\\");
             var pluginPaths = Directory.GetFiles(defaultPluginLocation, "*.xml");
 
             foreach (string path in pluginPaths) {

@@ -81,4 +81,12 @@ namespace NationalInstruments.VeriStand.EnvironmentSettings {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint Build;
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class EnvironmentSettingsItem : Internal.OpenContentElement {
+    }
 }

@@ -123,7 +123,7 @@ namespace NationalInstruments.VeriStand.XMLReader
 
         private void InitializeSystemExplorerCache()
             {
-            var cdfPath = DirectoryUtilities.CommonApplicationData + @"\System Explorer\System Explorer Definition Files";
+            var cdfPath = PathUtilities.Combine(DirectoryUtilities.CommonApplicationData, @"System Explorer\System Explorer Definition Files");
 
             var cdfDirInfo = new DirectoryInfo(cdfPath);
 
@@ -165,13 +165,13 @@ namespace NationalInstruments.VeriStand.XMLReader
 
         private void InitializeCustomDeviceCache()
             {
-            var directoryInfo = new DirectoryInfo(DirectoryUtilities.CommmonDocuments + @"\Custom Devices");
+            var directoryInfo = new DirectoryInfo(PathUtilities.Combine(DirectoryUtilities.CommmonDocuments, @"Custom Devices"));
             InitializeCustomDeviceOrTimingSyncCache(directoryInfo, "Custom Device*.xml", ref _customDeviceXMLFields, ref _customDevicePages);
             }
 
         private void InitializeSLSCModulesCache()
             {
-            string slscModulesPath = DirectoryUtilities.CommmonDocuments + @"\SLSC Plugins\Modules";
+            string slscModulesPath = PathUtilities.Combine(DirectoryUtilities.CommmonDocuments, @"SLSC Plugins\Modules");
             var schemaFileInfo = new FileInfo(slscModulesPath + @"\Custom Device.xsd");
 
             var directoryInfo = new DirectoryInfo(slscModulesPath);
@@ -194,13 +194,13 @@ namespace NationalInstruments.VeriStand.XMLReader
 
         private void InitializeTimingSyncCache()
             {
-            var directoryInfo = new DirectoryInfo(DirectoryUtilities.CommmonDocuments + @"\Timing and Sync");
+            var directoryInfo = new DirectoryInfo(PathUtilities.Combine(DirectoryUtilities.CommmonDocuments, @"Timing and Sync"));
             InitializeCustomDeviceOrTimingSyncCache(directoryInfo, "Timing and Sync*.xml", ref _timingSyncXMLFields, ref _timingSyncPages);
             }
 
         private void InitializeCustomStepCache()
             {
-            var directoryInfo = new DirectoryInfo(DirectoryUtilities.CommmonDocuments + @"\Custom Steps");
+            var directoryInfo = new DirectoryInfo(PathUtilities.Combine(DirectoryUtilities.CommmonDocuments, @"Custom Steps"));
             InitializeCustomDeviceOrTimingSyncCache(directoryInfo, "Custom Step*.xml", ref _customStepXMLFields, ref _customStepPages);
             }
 
