@@ -4,7 +4,6 @@ namespace NationalInstruments.VeriStand.DAQPlugin {
     using System.Xml.Serialization;
     using NationalInstruments.VeriStand.Internal;
     
-
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

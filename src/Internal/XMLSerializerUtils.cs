@@ -77,7 +77,6 @@ namespace NationalInstruments.VeriStand.Internal {
                 return true;
             }
             catch (Exception e) {
-                result = null;
                 error = Describe(filepath, e);
                 return false;
             }
