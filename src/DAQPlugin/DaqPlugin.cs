@@ -271,7 +271,7 @@ namespace NationalInstruments.VeriStand.DAQPlugin {
                 //First, try to get the plugin from the cache, which will also load it into the cache if it is not yet present.
                 DAQPlugin plugin;
                 string error;
-                if (NationalInstruments.VeriStand.DAQPlugin.DAQPlugin.GetPluginFromCache(path, out plugin, out error)) {
+                if (NationalInstruments.VeriStand.DAQPlugin.DAQPlugin.GetPluginFromCache(path, out plugin, out error) && !pluginTable.ContainsKey(plugin.Plugin.Node.GUID)) {
                     pluginTable.Add(plugin.Plugin.Node.GUID, plugin);
                 }
             }

@@ -82,6 +82,11 @@ namespace XMLReader.Tests
                 Assert.Null(DaqPluginLookup.GetDaqPlugin("GB"));
                 DaqPluginLookup.ClearPlugins();
                 Assert.NotNull(DaqPluginLookup.GetDaqPlugin("GB"));
+
+                folder.Write(folder.AppData, "System Explorer/DAQ Plugins/A copy.xml", Plugin("GA"));
+                DaqPluginLookup.ClearPlugins();
+                Assert.NotNull(DaqPluginLookup.GetDaqPlugin("GA"));
+                Assert.NotNull(DaqPluginLookup.GetDaqPlugin("GB"));
                 DaqPluginLookup.ClearPlugins();
             }
         }
