@@ -145,7 +145,7 @@ namespace NationalInstruments.VeriStand.DAQPlugin {
             // Get the corresponding Device
             if (File.Exists(filePath))
             {
-                var ringBufferDevice = Device.LoadFromFile(filePath);
+                var device = Device.LoadFromFile(filePath);
                 foreach(var setting in settingsList)
                 {
                     if (setting.DependencyProperties != null &&
@@ -154,12 +154,12 @@ namespace NationalInstruments.VeriStand.DAQPlugin {
                     {
                         foreach(var depProperty in setting.DependencyProperties.DependencyProperty)
                         {
-                            var propertyNode = typeof(Device).GetProperty(
+                            var property = typeof(Device).GetProperty(
                                 depProperty.PropertyName,
                                 BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
-                            if (propertyNode != null)
+                            if (property != null)
                             {
-                                string deviceProperty = propertyNode.GetValue(ringBufferDevice, null).ToString();
+                                string deviceProperty = property.GetValue(device, null).ToString();
 
                                 if (!depProperty.PropertyValues.PropertyValue.Any(value => value == deviceProperty))
                                 {
