@@ -172,7 +172,6 @@ namespace NationalInstruments.VeriStand.XMLReader
         private void InitializeSLSCModulesCache()
             {
             string slscModulesPath = PathUtilities.Combine(DirectoryUtilities.CommmonDocuments, @"SLSC Plugins\Modules");
-            var schemaFileInfo = new FileInfo(slscModulesPath + @"\Custom Device.xsd");
 
             var directoryInfo = new DirectoryInfo(slscModulesPath);
             // Module definitions share the custom device dictionaries, so a module whose
