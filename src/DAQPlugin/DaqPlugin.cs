@@ -23,8 +23,8 @@ namespace NationalInstruments.VeriStand.DAQPlugin {
     public class DAQPlugin {
         
         /// <summary>
-            /// The URI pointing to the XML schema that this class is based upon
-            /// </summary>
+        /// The URI pointing to the XML schema that this class is based upon
+        /// </summary>
         private const string SchemaUri = "pack://application:,,,/NationalInstruments.VeriStand.XMLReader;component/DAQPlugin.xsd";
         
         /// <summary>
@@ -73,14 +73,16 @@ namespace NationalInstruments.VeriStand.DAQPlugin {
             lock (_pluginCacheLock) {
                 if (_pluginCache == null) {
                     _pluginCache = new Dictionary<string, DAQPlugin>();
-                } if (_pluginCache.TryGetValue(filepath, out result)) {
+                }
+                if (_pluginCache.TryGetValue(filepath, out result)) {
                     error = string.Empty;
                     return true;
-                } if (DeserializeFrom(filepath, out result, out error)) {
+                }
+                if (DeserializeFrom(filepath, out result, out error)) {
                     _pluginCache.Add(filepath, result);
                     return true;
-                } 
-            } 
+                }
+            }
             return false;
         }
         

@@ -19,14 +19,14 @@ namespace NationalInstruments.VeriStand.DAQPlugin {
         public int DefaultValue
         {
             get {
-            foreach (var e in this.Enum)
-            {
-            if (e.Name == this.Default)
-            {
-            return e.Value;
-            }
-            }
-            return 0;
+                foreach (var e in this.Enum)
+                {
+                    if (e.Name == this.Default)
+                    {
+                        return e.Value;
+                    }
+                }
+                return 0;
             }
         }
     }
